@@ -1,0 +1,19 @@
+// Stand-in for Unity's Vector3.
+namespace UnityEngine
+{
+    public struct Vector3
+    {
+        public static readonly Vector3 zero = new Vector3(0, 0, 0);
+
+        public float x;
+        public float y;
+        public float z;
+
+        public Vector3(float x, float y, float z)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
+        }
+    }
+}
