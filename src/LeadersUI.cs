@@ -43,14 +43,19 @@ public class LeadersUI : MonoBehaviour {
     }
 
     /// <summary>
-    /// Authentication is asynchronous, so the leaderboard may open before a sign-in started here
-    /// finishes.
+    /// Authentication is asynchronous, so a player not yet signed in sees the leaderboard once the
+    /// sign-in started here succeeds.
     /// </summary>
     public void OnLeaderUI()
     {
         if (!Social.localUser.authenticated)
-            OnLogIn();
-        ((PlayGamesPlatform)Social.Active).ShowLeaderboardUI(gameServiceId);
+            Social.localUser.Authenticate((bool success) =>
+            {
+                if (success)
+                    ((PlayGamesPlatform)Social.Active).ShowLeaderboardUI(gameServiceId);
+            });
+        else
+            ((PlayGamesPlatform)Social.Active).ShowLeaderboardUI(gameServiceId);
     }
 
    

@@ -17,6 +17,15 @@ public class MyAdmob : MonoBehaviour
     /// Read by GameManager at start. When false, the game starts muted.
     /// </summary>
     public static bool audio = true;
+    // The logging handlers are kept, so that OnDisable can unsubscribe them.
+    static System.Action adClosed = () => { Debug.Log("AdClosed"); };
+    static System.Action adFailedToLoad = () => { Debug.Log("AdFailedToLoad"); };
+    static System.Action adLeftApplication = () => { Debug.Log("AdLeftApplication"); };
+    static System.Action adOpened = () => { Debug.Log("AdOpened"); };
+    static System.Action interstitialClosed = () => { Debug.Log("InterstitialClosed"); };
+    static System.Action interstitialFailedToLoad = () => { Debug.Log("InterstitialFailedToLoad"); };
+    static System.Action interstitialLeftApplication = () => { Debug.Log("InterstitialLeftApplication"); };
+    static System.Action interstitialOpened = () => { Debug.Log("InterstitialOpened"); };
     void Start()
     {
         instance = this;
@@ -37,16 +46,14 @@ public class MyAdmob : MonoBehaviour
 
     void OnEnable()
     {
-        // These logging handlers are anonymous, so OnDisable cannot unsubscribe them, and each
-        // enable adds another set.
-        AdMobPlugin.AdClosed += () => { Debug.Log("AdClosed"); };
-        AdMobPlugin.AdFailedToLoad += () => { Debug.Log("AdFailedToLoad"); };
-        AdMobPlugin.AdLeftApplication += () => { Debug.Log("AdLeftApplication"); };
-        AdMobPlugin.AdOpened += () => { Debug.Log("AdOpened"); };
-        AdMobPlugin.InterstitialClosed += () => { Debug.Log("InterstitialClosed"); };
-        AdMobPlugin.InterstitialFailedToLoad += () => { Debug.Log("InterstitialFailedToLoad"); };
-        AdMobPlugin.InterstitialLeftApplication += () => { Debug.Log("InterstitialLeftApplication"); };
-        AdMobPlugin.InterstitialOpened += () => { Debug.Log("InterstitialOpened"); };
+        AdMobPlugin.AdClosed += adClosed;
+        AdMobPlugin.AdFailedToLoad += adFailedToLoad;
+        AdMobPlugin.AdLeftApplication += adLeftApplication;
+        AdMobPlugin.AdOpened += adOpened;
+        AdMobPlugin.InterstitialClosed += interstitialClosed;
+        AdMobPlugin.InterstitialFailedToLoad += interstitialFailedToLoad;
+        AdMobPlugin.InterstitialLeftApplication += interstitialLeftApplication;
+        AdMobPlugin.InterstitialOpened += interstitialOpened;
         AdMobPlugin.AdLoaded += HandleAdLoaded;
         AdMobPlugin.InterstitialLoaded += HandleInterstitialLoaded;
     }
@@ -55,6 +62,14 @@ public class MyAdmob : MonoBehaviour
     {
         AdMobPlugin.AdLoaded -= HandleAdLoaded;
         AdMobPlugin.InterstitialLoaded -= HandleInterstitialLoaded;
+        AdMobPlugin.AdClosed -= adClosed;
+        AdMobPlugin.AdFailedToLoad -= adFailedToLoad;
+        AdMobPlugin.AdLeftApplication -= adLeftApplication;
+        AdMobPlugin.AdOpened -= adOpened;
+        AdMobPlugin.InterstitialClosed -= interstitialClosed;
+        AdMobPlugin.InterstitialFailedToLoad -= interstitialFailedToLoad;
+        AdMobPlugin.InterstitialLeftApplication -= interstitialLeftApplication;
+        AdMobPlugin.InterstitialOpened -= interstitialOpened;
     }
 
     /// <summary>
