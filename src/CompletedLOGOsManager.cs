@@ -15,7 +15,7 @@ public class CompletedLOGOsManager : MonoBehaviour
         instance = this;
         // The instance is created only for its constructor side effect, which seeds any missing
         // level keys before stamps are read.
-        Level levels = new Level();
+        new Level();
     }
 
     /// <summary>

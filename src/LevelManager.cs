@@ -37,7 +37,7 @@ public class LevelManager : MonoBehaviour
         logoNumber = logoNum;
         // One label slot per character, spaces included, filled as boxes are created.
         characterBoxLabel = new UILabel[logoString[logoNumber].Length];
-        InGameUIManager.instance.hintLabel.text = hint[logoNumber].ToString();
+        InGameUIManager.instance.hintLabel.text = hint[logoNumber];
 
         InGameUIManager.currentLogoString = logoString[logoNumber];
         OnSetUpBlankTextBox();
@@ -116,7 +116,7 @@ public class LevelManager : MonoBehaviour
             if (arr[i] != ' ')
             {
                 alphabetsOption[i].spriteName = arr[i].ToString();
-                alphabetsOption[i].gameObject.GetComponent<UIButton>().normalSprite = arr[i].ToString(); ;
+                alphabetsOption[i].gameObject.GetComponent<UIButton>().normalSprite = arr[i].ToString();
             }
         }
         
