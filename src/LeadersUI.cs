@@ -18,8 +18,8 @@ public class LeadersUI : MonoBehaviour {
 	    
 	    // The platform must be initialised and activated before Social calls reach Google Play
 	    // Games.
-	    var ConFigManager = new PlayGamesClientConfiguration.Builder().Build();
-        PlayGamesPlatform.InitializeInstance(ConFigManager);
+	    var config = new PlayGamesClientConfiguration.Builder().Build();
+        PlayGamesPlatform.InitializeInstance(config);
         PlayGamesPlatform.DebugLogEnabled = true;
         PlayGamesPlatform.Activate();
 

@@ -47,7 +47,7 @@ public class LevelManager : MonoBehaviour
 
     public void OnSetUpBlankTextBox()
     {
-        string onsetlogo = logoString[logoNumber];
+        string logo = logoString[logoNumber];
         // The first eight characters go on line one. Longer names continue on line two.
         for (int i = 0; i < 8; i++)
         {
@@ -63,7 +63,7 @@ public class LevelManager : MonoBehaviour
             characterBoxLabel[i] = newCharacterBoxTrans.GetChild(0).GetComponent<UILabel>();
             // A space gets a hidden box with a blank label, so it occupies a slot without showing
             // a tile.
-            if (onsetlogo[i].ToString() == " ")
+            if (logo[i].ToString() == " ")
             {
                 newCharacterBox.GetComponent<UISprite>().enabled = false;
                 newCharacterBox.transform.GetChild(0).GetComponent<UILabel>().text = " ";
@@ -87,7 +87,7 @@ public class LevelManager : MonoBehaviour
                 newCharacterBoxTrans.localPosition = Vector3.zero;
                 newCharacterBoxTrans.localScale = new Vector3(0.6f, 0.6f, 1);
                 characterBoxLabel[i] = newCharacterBoxTrans.GetChild(0).GetComponent<UILabel>();
-                if (onsetlogo[i].ToString() == " ")
+                if (logo[i].ToString() == " ")
                 {
                     newCharacterBox.GetComponent<UISprite>().enabled = false;
                     newCharacterBox.transform.GetChild(0).GetComponent<UILabel>().text = " ";
