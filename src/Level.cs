@@ -472,7 +472,7 @@ public class Level
             // The loop writes keys with suffixes 1 to 10, so stored keys are 1-based even though
             // the loop index starts at 0.
             for (int i = 0; i < 10; i++) {
-                PlayerPrefs.SetString("inLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("inLvl" + (i + 1), binaryData);
             }
         }
         if (!PlayerPrefs.HasKey("usLvl1"))
@@ -480,7 +480,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("usLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("usLvl" + (i + 1), binaryData);
             }
         }
         if (!PlayerPrefs.HasKey("ukLvl1"))
@@ -488,7 +488,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("ukLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("ukLvl" + (i + 1), binaryData);
             }
         }
         if (!PlayerPrefs.HasKey("auLvl1"))
@@ -496,7 +496,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("auLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("auLvl" + (i + 1), binaryData);
             }
         }
         if (!PlayerPrefs.HasKey("caLvl1"))
@@ -504,7 +504,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("caLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("caLvl" + (i + 1), binaryData);
             }
         }
 
@@ -515,7 +515,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("initLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("initLvl" + (i + 1), binaryData);
             }
         }
         if (!PlayerPrefs.HasKey("famLvl1"))
@@ -523,7 +523,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("famLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("famLvl" + (i + 1), binaryData);
             }
         }
         if (!PlayerPrefs.HasKey("autoLvl1"))
@@ -531,7 +531,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("autoLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("autoLvl" + (i + 1), binaryData);
             }
         }
         if (!PlayerPrefs.HasKey("chinaLvl1"))
@@ -539,7 +539,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("chinaLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("chinaLvl" + (i + 1), binaryData);
             }
         }
         if (!PlayerPrefs.HasKey("japanLvl1"))
@@ -547,7 +547,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("japanLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("japanLvl" + (i + 1), binaryData);
             }
         }
         if (!PlayerPrefs.HasKey("seaLvl1"))
@@ -555,7 +555,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("seaLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("seaLvl" + (i + 1), binaryData);
             }
         }
         if (!PlayerPrefs.HasKey("southeastamericaLvl1"))
@@ -563,7 +563,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("southeastamericaLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("southeastamericaLvl" + (i + 1), binaryData);
             }
         }
 
@@ -572,7 +572,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("sportsLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("sportsLvl" + (i + 1), binaryData);
             }
         }
         if (!PlayerPrefs.HasKey("airlinesLvl1"))
@@ -580,7 +580,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("airlinesLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("airlinesLvl" + (i + 1), binaryData);
             }
         }
         if (!PlayerPrefs.HasKey("lxbrandsLvl1"))
@@ -588,7 +588,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("lxbrandsLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("lxbrandsLvl" + (i + 1), binaryData);
             }
         }
         if (!PlayerPrefs.HasKey("restaurantLvl1"))
@@ -596,7 +596,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("restaurantLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("restaurantLvl" + (i + 1), binaryData);
             }
         }
         if (!PlayerPrefs.HasKey("foodLvl1"))
@@ -604,7 +604,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("foodLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("foodLvl" + (i + 1), binaryData);
             }
         }
         if (!PlayerPrefs.HasKey("financialLvl1"))
@@ -612,7 +612,7 @@ public class Level
 
             for (int i = 0; i < 10; i++)
             {
-                PlayerPrefs.SetString("financialLvl" + (i + 1), "00000000000000000000");
+                PlayerPrefs.SetString("financialLvl" + (i + 1), binaryData);
             }
         }
 
